@@ -311,286 +311,210 @@ namespace Branonor.MondayDataSync.SpiraSoapService {
             return base.Channel.Release_IndentAsync(credentials, projectId, releaseId);
         }
     }
-    
+
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.inflectra.com/SpiraTest/Services/v6.0/")]
     public interface ISoapService {
-        
-        [System.ServiceModel.OperationContract]
-        RemoteIncidentSeverity[] Incident_RetrieveSeverities(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteIncidentSeverity[]> Incident_RetrieveSeveritiesAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteIncidentStatus[] Incident_RetrieveStatuses(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteIncidentStatus[]> Incident_RetrieveStatusesAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteIncidentType[] Incident_RetrieveTypes(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteIncidentType[]> Incident_RetrieveTypesAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteWorkflowField[] Incident_RetrieveWorkflowFields(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteWorkflowField[]> Incident_RetrieveWorkflowFieldsAsync(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteWorkflowTransition[] Incident_RetrieveWorkflowTransitions(RemoteCredentials credentials, int projectId, int currentTypeId, int currentStatusId, bool isDetector, bool isOwner);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteWorkflowTransition[]> Incident_RetrieveWorkflowTransitionsAsync(RemoteCredentials credentials, int projectId, int currentTypeId, int currentStatusId, bool isDetector, bool isOwner);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteWorkflowCustomProperty[] Incident_RetrieveWorkflowCustomProperties(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteWorkflowCustomProperty[]> Incident_RetrieveWorkflowCustomPropertiesAsync(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
-        
-        [System.ServiceModel.OperationContract]
-        void Incident_Update(RemoteCredentials credentials, RemoteIncident remoteIncident);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Incident_UpdateAsync(RemoteCredentials credentials, RemoteIncident remoteIncident);
-        
-        [System.ServiceModel.OperationContract]
-        void Incident_Delete(RemoteCredentials credentials, int projectId, int incidentId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Incident_DeleteAsync(RemoteCredentials credentials, int projectId, int incidentId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteIncidentStatus Incident_RetrieveDefaultStatus(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteIncidentStatus> Incident_RetrieveDefaultStatusAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteIncidentType Incident_RetrieveDefaultType(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteIncidentType> Incident_RetrieveDefaultTypeAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProjectTemplate ProjectTemplate_Create(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate, System.Nullable<int> existingProjectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProjectTemplate> ProjectTemplate_CreateAsync(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate, System.Nullable<int> existingProjectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        void ProjectTemplate_Delete(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task ProjectTemplate_DeleteAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        void ProjectTemplate_Update(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task ProjectTemplate_UpdateAsync(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProjectTemplate[] ProjectTemplate_Retrieve(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProjectTemplate[]> ProjectTemplate_RetrieveAsync(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProjectTemplate ProjectTemplate_RetrieveById(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProjectTemplate> ProjectTemplate_RetrieveByIdAsync(RemoteCredentials credentials, int projectTemplateId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProject Project_Create(RemoteCredentials credentials, RemoteProject remoteProject, System.Nullable<int> existingProjectId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProject> Project_CreateAsync(RemoteCredentials credentials, RemoteProject remoteProject, System.Nullable<int> existingProjectId);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_Delete(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_DeleteAsync(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_Update(RemoteCredentials credentials, RemoteProject remoteProject);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_UpdateAsync(RemoteCredentials credentials, RemoteProject remoteProject);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProject[] Project_Retrieve(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProject[]> Project_RetrieveAsync(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProject Project_RetrieveById(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProject> Project_RetrieveByIdAsync(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProjectUser[] Project_RetrieveUserMembership(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProjectUser[]> Project_RetrieveUserMembershipAsync(RemoteCredentials credentials, int projectId);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_RefreshProgressExecutionStatusCaches(RemoteCredentials credentials, int projectId, System.Nullable<int> releaseId, bool runInBackground);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_RefreshProgressExecutionStatusCachesAsync(RemoteCredentials credentials, int projectId, System.Nullable<int> releaseId, bool runInBackground);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_AddUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_AddUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_UpdateUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_UpdateUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        void Project_RemoveUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Project_RemoveUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteProjectRole[] ProjectRole_Retrieve(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteProjectRole[]> ProjectRole_RetrieveAsync(RemoteCredentials credentials);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_AddTestMapping(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_AddTestMappingAsync(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_AddTestMapping2(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping[] remoteReleaseTestCaseMappings);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_AddTestMapping2Async(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping[] remoteReleaseTestCaseMappings);
-        
-        [System.ServiceModel.OperationContract]
-        long Release_Count(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<long> Release_CountAsync(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteRelease Release_Create(RemoteCredentials credentials, RemoteRelease remoteRelease, System.Nullable<int> parentReleaseId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteRelease> Release_CreateAsync(RemoteCredentials credentials, RemoteRelease remoteRelease, System.Nullable<int> parentReleaseId);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_RemoveTestMapping(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_RemoveTestMappingAsync(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteRelease[] Release_Retrieve(RemoteCredentials credentials, int projectId, bool activeOnly);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteRelease[]> Release_RetrieveAsync(RemoteCredentials credentials, int projectId, bool activeOnly);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteRelease[] Release_Retrieve2(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteRelease[]> Release_Retrieve2Async(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows);
-        
-        [System.ServiceModel.OperationContract]
-        RemoteRelease Release_RetrieveById(RemoteCredentials credentials, int projectId, int releaseId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task<RemoteRelease> Release_RetrieveByIdAsync(RemoteCredentials credentials, int projectId, int releaseId);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_Update(RemoteCredentials credentials, RemoteRelease remoteRelease);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_UpdateAsync(RemoteCredentials credentials, RemoteRelease remoteRelease);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_Delete(RemoteCredentials credentials, int projectId, int releaseId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_DeleteAsync(RemoteCredentials credentials, int projectId, int releaseId);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_Move(RemoteCredentials credentials, int projectId, int releaseId, System.Nullable<int> destinationReleaseId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_MoveAsync(RemoteCredentials credentials, int projectId, int releaseId, System.Nullable<int> destinationReleaseId);
-        
-        [System.ServiceModel.OperationContract]
-        void Release_Indent(RemoteCredentials credentials, int projectId, int releaseId);
-        
-        [System.ServiceModel.OperationContract]
-        System.Threading.Tasks.Task Release_IndentAsync(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] RemoteIncidentSeverity[] Incident_RetrieveSeverities(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteIncidentSeverity[]> Incident_RetrieveSeveritiesAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteIncidentStatus[] Incident_RetrieveStatuses(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteIncidentStatus[]> Incident_RetrieveStatusesAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteIncidentType[] Incident_RetrieveTypes(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteIncidentType[]> Incident_RetrieveTypesAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteWorkflowField[] Incident_RetrieveWorkflowFields(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteWorkflowField[]> Incident_RetrieveWorkflowFieldsAsync(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
+
+        [System.ServiceModel.OperationContract] RemoteWorkflowTransition[] Incident_RetrieveWorkflowTransitions(RemoteCredentials credentials, int projectId, int currentTypeId, int currentStatusId, bool isDetector, bool isOwner);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteWorkflowTransition[]> Incident_RetrieveWorkflowTransitionsAsync(RemoteCredentials credentials, int projectId, int currentTypeId, int currentStatusId, bool isDetector, bool isOwner);
+
+        [System.ServiceModel.OperationContract] RemoteWorkflowCustomProperty[] Incident_RetrieveWorkflowCustomProperties(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteWorkflowCustomProperty[]> Incident_RetrieveWorkflowCustomPropertiesAsync(RemoteCredentials credentials, int projectTemplateId, int currentTypeId, int currentStatusId);
+
+        [System.ServiceModel.OperationContract] void Incident_Update(RemoteCredentials credentials, RemoteIncident remoteIncident);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Incident_UpdateAsync(RemoteCredentials credentials, RemoteIncident remoteIncident);
+
+        [System.ServiceModel.OperationContract] void Incident_Delete(RemoteCredentials credentials, int projectId, int incidentId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Incident_DeleteAsync(RemoteCredentials credentials, int projectId, int incidentId);
+
+        [System.ServiceModel.OperationContract] RemoteIncidentStatus Incident_RetrieveDefaultStatus(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteIncidentStatus> Incident_RetrieveDefaultStatusAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteIncidentType Incident_RetrieveDefaultType(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteIncidentType> Incident_RetrieveDefaultTypeAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteProjectTemplate ProjectTemplate_Create(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate, System.Nullable<int> existingProjectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProjectTemplate> ProjectTemplate_CreateAsync(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate, System.Nullable<int> existingProjectTemplateId);
+
+        [System.ServiceModel.OperationContract] void ProjectTemplate_Delete(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task ProjectTemplate_DeleteAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] void ProjectTemplate_Update(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task ProjectTemplate_UpdateAsync(RemoteCredentials credentials, RemoteProjectTemplate remoteProjectTemplate);
+
+        [System.ServiceModel.OperationContract] RemoteProjectTemplate[] ProjectTemplate_Retrieve(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProjectTemplate[]> ProjectTemplate_RetrieveAsync(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] RemoteProjectTemplate ProjectTemplate_RetrieveById(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProjectTemplate> ProjectTemplate_RetrieveByIdAsync(RemoteCredentials credentials, int projectTemplateId);
+
+        [System.ServiceModel.OperationContract] RemoteProject Project_Create(RemoteCredentials credentials, RemoteProject remoteProject, System.Nullable<int> existingProjectId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProject> Project_CreateAsync(RemoteCredentials credentials, RemoteProject remoteProject, System.Nullable<int> existingProjectId);
+
+        [System.ServiceModel.OperationContract] void Project_Delete(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_DeleteAsync(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] void Project_Update(RemoteCredentials credentials, RemoteProject remoteProject);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_UpdateAsync(RemoteCredentials credentials, RemoteProject remoteProject);
+
+        [System.ServiceModel.OperationContract] RemoteProject[] Project_Retrieve(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProject[]> Project_RetrieveAsync(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] RemoteProject Project_RetrieveById(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProject> Project_RetrieveByIdAsync(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] RemoteProjectUser[] Project_RetrieveUserMembership(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProjectUser[]> Project_RetrieveUserMembershipAsync(RemoteCredentials credentials, int projectId);
+
+        [System.ServiceModel.OperationContract] void Project_RefreshProgressExecutionStatusCaches(RemoteCredentials credentials, int projectId, System.Nullable<int> releaseId, bool runInBackground);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_RefreshProgressExecutionStatusCachesAsync(RemoteCredentials credentials, int projectId, System.Nullable<int> releaseId, bool runInBackground);
+
+        [System.ServiceModel.OperationContract] void Project_AddUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_AddUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] void Project_UpdateUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_UpdateUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] void Project_RemoveUserMembership(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Project_RemoveUserMembershipAsync(RemoteCredentials credentials, RemoteProjectUser remoteProjectUser);
+
+        [System.ServiceModel.OperationContract] RemoteProjectRole[] ProjectRole_Retrieve(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteProjectRole[]> ProjectRole_RetrieveAsync(RemoteCredentials credentials);
+
+        [System.ServiceModel.OperationContract] void Release_AddTestMapping(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_AddTestMappingAsync(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
+
+        [System.ServiceModel.OperationContract] void Release_AddTestMapping2(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping[] remoteReleaseTestCaseMappings);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_AddTestMapping2Async(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping[] remoteReleaseTestCaseMappings);
+
+        [System.ServiceModel.OperationContract] long Release_Count(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<long> Release_CountAsync(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters);
+
+        [System.ServiceModel.OperationContract] RemoteRelease Release_Create(RemoteCredentials credentials, RemoteRelease remoteRelease, System.Nullable<int> parentReleaseId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteRelease> Release_CreateAsync(RemoteCredentials credentials, RemoteRelease remoteRelease, System.Nullable<int> parentReleaseId);
+
+        [System.ServiceModel.OperationContract] void Release_RemoveTestMapping(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_RemoveTestMappingAsync(RemoteCredentials credentials, int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping);
+
+        [System.ServiceModel.OperationContract] RemoteRelease[] Release_Retrieve(RemoteCredentials credentials, int projectId, bool activeOnly);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteRelease[]> Release_RetrieveAsync(RemoteCredentials credentials, int projectId, bool activeOnly);
+
+        [System.ServiceModel.OperationContract] RemoteRelease[] Release_Retrieve2(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteRelease[]> Release_Retrieve2Async(RemoteCredentials credentials, int projectId, RemoteFilter[] remoteFilters, int startingRow, int numberOfRows);
+
+        [System.ServiceModel.OperationContract] RemoteRelease Release_RetrieveById(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task<RemoteRelease> Release_RetrieveByIdAsync(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] void Release_Update(RemoteCredentials credentials, RemoteRelease remoteRelease);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_UpdateAsync(RemoteCredentials credentials, RemoteRelease remoteRelease);
+
+        [System.ServiceModel.OperationContract] void Release_Delete(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_DeleteAsync(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] void Release_Move(RemoteCredentials credentials, int projectId, int releaseId, System.Nullable<int> destinationReleaseId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_MoveAsync(RemoteCredentials credentials, int projectId, int releaseId, System.Nullable<int> destinationReleaseId);
+
+        [System.ServiceModel.OperationContract] void Release_Indent(RemoteCredentials credentials, int projectId, int releaseId);
+
+        [System.ServiceModel.OperationContract] System.Threading.Tasks.Task Release_IndentAsync(RemoteCredentials credentials, int projectId, int releaseId);
     }
-    
+
     public class RemoteCredentials {
         public string UserName;
         public string ApiKey;
     }
-    
+
     public class RemoteArtifact {
         public int ProjectId;
     }
-    
+
     public class RemoteIncident : RemoteArtifact {
-        public System.Nullable<int> IncidentId;
+        public int? IncidentId;
         public string Name;
-        public System.Nullable<int> IncidentStatusId;
-        public System.Nullable<int> IncidentTypeId;
-        public System.Nullable<int> SeverityId;
+        public int? IncidentStatusId;
+        public int? IncidentTypeId;
+        public int? SeverityId;
     }
-    
+
     public class RemoteIncidentSeverity {
-        public System.Nullable<int> SeverityId;
+        public int? SeverityId;
         public string Name;
     }
-    
+
     public class RemoteIncidentStatus {
-        public System.Nullable<int> IncidentStatusId;
+        public int? IncidentStatusId;
         public string Name;
         public bool Active;
     }
-    
+
     public class RemoteIncidentType {
-        public System.Nullable<int> IncidentTypeId;
+        public int? IncidentTypeId;
         public string Name;
         public bool Active;
         public int WorkflowId;
     }
-    
+
     public class RemoteWorkflowField {
         public int FieldId;
         public string FieldName;
         public int FieldStateId;
     }
-    
+
     public class RemoteWorkflowCustomProperty {
         public int CustomPropertyId;
         public string FieldName;
         public int FieldStateId;
     }
-    
+
     public class RemoteWorkflowTransition {
         public int TransitionId;
         public int WorkflowId;
@@ -600,47 +524,47 @@ namespace Branonor.MondayDataSync.SpiraSoapService {
         public bool ExecuteByCreator;
         public bool ExecuteByOwner;
     }
-    
+
     public class RemoteProjectTemplate {
-        public System.Nullable<int> ProjectTemplateId;
+        public int? ProjectTemplateId;
         public string Name;
     }
-    
+
     public class RemoteProject {
-        public System.Nullable<int> ProjectId;
-        public System.Nullable<int> ProjectTemplateId;
+        public int? ProjectId;
+        public int? ProjectTemplateId;
         public string Name;
     }
-    
+
     public class RemoteUser {
-        public System.Nullable<int> UserId;
+        public int? UserId;
         public string UserName;
     }
-    
+
     public class RemoteProjectUser : RemoteUser {
         public int ProjectId;
         public int ProjectRoleId;
         public string ProjectRoleName;
     }
-    
+
     public class RemoteProjectRole {
-        public System.Nullable<int> ProjectRoleId;
+        public int? ProjectRoleId;
         public string Name;
     }
-    
+
     public class RemoteReleaseTestCaseMapping {
         public int ReleaseId;
         public int TestCaseId;
     }
-    
+
     public class RemoteFilter {
         public string PropertyName;
-        public System.Nullable<int> IntValue;
+        public int? IntValue;
         public string StringValue;
     }
-    
+
     public class RemoteRelease : RemoteArtifact {
-        public System.Nullable<int> ReleaseId;
+        public int? ReleaseId;
         public string Name;
         public string VersionNumber;
         public string IndentLevel;
