@@ -1,6 +1,5 @@
 // Stand-in for the Spira SOAP server: answers SoapServiceClient from data kept in memory.
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
@@ -32,7 +31,7 @@ public class SpiraServer(string prefix, string userName, string apiKey) : IDispo
 
     public static SpiraServer OnFreePort(string userName, string apiKey)
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
+        var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         var port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
@@ -78,7 +77,7 @@ public class SpiraServer(string prefix, string userName, string apiKey) : IDispo
     List<RemoteProjectTemplate> Templates = [new() { ProjectTemplateId = 1, Name = "Default" }];
     Dictionary<int, (RemoteIncidentStatus[] Statuses, RemoteIncidentType[] Types, RemoteIncidentSeverity[] Severities)> Lists = new()
     {
-        [1] = ([new() { IncidentStatusId = 1, Name = "Duplicate" }, new() { IncidentStatusId = 2, Name = "New", Active = true }],
+        [1] = ([new() { IncidentStatusId = 1, Name = "Closed" }, new() { IncidentStatusId = 2, Name = "New", Active = true }],
             [new() { IncidentTypeId = 1, Name = "Risk", WorkflowId = 2 }, new() { IncidentTypeId = 2, Name = "Bug", Active = true, WorkflowId = 1 }],
             [new() { SeverityId = 1, Name = "High" }, new() { SeverityId = 2, Name = "Low" }]),
     };

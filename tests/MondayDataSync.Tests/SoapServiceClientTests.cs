@@ -23,7 +23,7 @@ public class SoapServiceClientTests : IDisposable
     string Tree => string.Join(",", client.Release_Retrieve(credentials, 1, false).Select(r => r.Name + " " + r.IndentLevel));
 
     [Fact]
-    public async Task RetrievesTemplateListsAndDefaults() => Assert.Equal("Duplicate,New,Risk,Bug,High,Low,New,Bug", Names([
+    public async Task RetrievesTemplateListsAndDefaults() => Assert.Equal("Closed,New,Risk,Bug,High,Low,New,Bug", Names([
         .. client.Incident_RetrieveStatuses(credentials, 1), .. await client.Incident_RetrieveTypesAsync(credentials, 1), .. client.Incident_RetrieveSeverities(credentials, 1),
         client.Incident_RetrieveDefaultStatus(credentials, 1), client.Incident_RetrieveDefaultType(credentials, 1)]));
 
@@ -51,7 +51,7 @@ public class SoapServiceClientTests : IDisposable
         var empty = client.ProjectTemplate_Create(credentials, new() { Name = "Empty" }, null).ProjectTemplateId.Value;
         client.ProjectTemplate_Update(credentials, new() { ProjectTemplateId = copy, Name = "Renamed" });
         client.ProjectTemplate_Delete(credentials, 1);
-        Assert.Equal("Renamed,Empty,Renamed,Duplicate,New", Names([.. client.ProjectTemplate_Retrieve(credentials), client.ProjectTemplate_RetrieveById(credentials, copy),
+        Assert.Equal("Renamed,Empty,Renamed,Closed,New", Names([.. client.ProjectTemplate_Retrieve(credentials), client.ProjectTemplate_RetrieveById(credentials, copy),
             .. client.Incident_RetrieveStatuses(credentials, copy), .. client.Incident_RetrieveStatuses(credentials, empty)]));
     }
 
