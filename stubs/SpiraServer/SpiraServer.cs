@@ -155,7 +155,7 @@ public class SpiraServer(string prefix, string userName, string apiKey) : IDispo
 
     public void Project_AddUserMembership(RemoteProjectUser remoteProjectUser)
     {
-        if (Members.Any(Same(remoteProjectUser))) throw new ArgumentException("The user is already a member.");
+        if (Members.Any(Same(remoteProjectUser))) throw new ArgumentException("Already a member.");
         remoteProjectUser.ProjectRoleName = RoleName(remoteProjectUser.ProjectRoleId);
         Members.Add(remoteProjectUser);
     }
@@ -225,11 +225,12 @@ public class SpiraServer(string prefix, string userName, string apiKey) : IDispo
     public void Release_RemoveTestMapping(int projectId, RemoteReleaseTestCaseMapping remoteReleaseTestCaseMapping)
     {
         if (!Mappings.Remove((remoteReleaseTestCaseMapping.ReleaseId, remoteReleaseTestCaseMapping.TestCaseId)))
-            throw new ArgumentException("The test case is not mapped to the release.");
+            throw new ArgumentException("Test case not mapped to the release.");
     }
 
     public void Project_RefreshProgressExecutionStatusCaches(int projectId, int? releaseId, bool runInBackground)
     {
+        Project(projectId);
         foreach (var release in ReleasesOf(projectId).Where(r => releaseId == null || r.ReleaseId == releaseId))
             release.CountNotRun = Mappings.Count(m => m.Item1 == release.ReleaseId);
     }
