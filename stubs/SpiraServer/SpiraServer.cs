@@ -26,7 +26,7 @@ public class SpiraServer(string prefix, string userName, string apiKey) : IDispo
     {
         using var server = new SpiraServer(args[0], args[1], args[2]).Start();
         Console.WriteLine(server.Address);
-        Thread.Sleep(-1);
+        Thread.Sleep(Timeout.Infinite);
     }
 
     public static SpiraServer OnFreePort(string userName, string apiKey)
